@@ -1,0 +1,68 @@
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using CORE.Grasshopper;
+using Xunit;
+
+// Under Mono, Windows Forms wants one thread: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CORE.Grasshopper.Tests
+{
+    public class CustomMenuTests
+    {
+        // A host finds the four boxes among the form's Controls by their names.
+        static ComboBox Box(CustomMenu menu, string name) { return (ComboBox)menu.Controls[name]; }
+
+        [Fact]
+        public void M1_OpensWithSavedChoices()
+        {
+            var menu = new CustomMenu(0, 147, 4, 0);
+            Assert.Equal("W21X62", menu.SNameString);
+            Assert.Equal("W21X62", Box(menu, "shapeCB").SelectedItem);
+            Assert.Equal("Centroid", Box(menu, "justificationCB").SelectedItem);
+            Assert.Equal("W530X92", new CustomMenu(0, 147, 4, 1).SNameString);
+        }
+
+        [Fact]
+        public void M4_ChangeUnitKeepsThePosition()
+        {
+            var menu = new CustomMenu(0, 147, 4, 0);
+            var unitTypeCB = Box(menu, "unitTypeCB");
+            unitTypeCB.SelectedIndex = 1;
+            Assert.Equal("W530X92", menu.SNameString);
+            Assert.Equal(1, menu.UnitType);
+            Assert.Equal(1, menu.UnitTypeIndex);
+            Assert.Equal(SteelCatalog.myWShapesMetric.Count, Box(menu, "shapeCB").Items.Count);
+
+            unitTypeCB.SelectedIndex = 0;
+            Assert.Equal("W21X62", menu.SNameString);
+            Assert.Equal(0, menu.UnitType);
+            Assert.Equal(147, menu.SNameIndex);
+        }
+
+        [Fact]
+        public void M5_PickSectionAndJustification()
+        {
+            var menu = new CustomMenu(0, 147, 4, 0);
+            Box(menu, "shapeCB").SelectedIndex = 148;
+            Box(menu, "justificationCB").SelectedIndex = 8;
+            Assert.Equal("W21X68", menu.SNameString);
+            Assert.Equal(148, menu.SNameIndex);
+            Assert.Equal(8, menu.JustificationIndex);
+        }
+
+        [Fact]
+        public void CatalogFillsBothUnitsOfEveryFamilyAlike()
+        {
+            var fields = typeof(SteelCatalog).GetFields();
+            Assert.Equal(28, fields.Length);
+            foreach (var imperial in fields.Where(f => !f.Name.EndsWith("Metric")))
+            {
+                int count = ((ICollection)imperial.GetValue(null)).Count;
+                Assert.True(count > 0, imperial.Name);
+                Assert.Equal(count, ((ICollection)typeof(SteelCatalog).GetField(imperial.Name + "Metric").GetValue(null)).Count);
+            }
+        }
+    }
+}
