@@ -55,6 +55,7 @@ namespace CORE.Grasshopper
             ShapeTypeIndex = shapeTypeIndex;
             SNameIndex = sectionNameIndex;
             JustificationIndex = justificationIndex;
+            Controls.Clear(); // The new boxes take the place of the old ones
 
             // This uses the same order as the constructor, for the same reason. The stored indexes
             // are assigned first so that each box's initializer can select them.
@@ -163,7 +164,7 @@ namespace CORE.Grasshopper
                 case "SShape": InitializeSShape(resetIndexes); return 3;
                 case "CChannel": InitializeCChannel(resetIndexes); return 12;
                 case "MCChannel": InitializeMCChannel(resetIndexes); return 7;
-                case "WTShape": InitializeWTShape(resetIndexes); return 1;
+                case "WTShape": InitializeWTShape(resetIndexes); return 6;
                 case "MTShape": InitializeMTShape(resetIndexes); return 5;
                 case "STShape": InitializeSTShape(resetIndexes); return 2;
                 case "HSSTube": InitializeHSSTube(resetIndexes); return 10;
@@ -190,9 +191,9 @@ namespace CORE.Grasshopper
             foreach (WShape w in wShapes) { sNameCB.Items.Add(w.NAME); }
             if (resetIndex)
             {
-                // This only works if the imperial or metric W catalog holds at least 192 entries,
+                // This only works if the imperial or metric W catalog holds at least 148 entries,
                 // or the assignment throws.
-                sNameCB.SelectedIndex = 191; // Set to W21X62
+                sNameCB.SelectedIndex = 147; // Set to W21X62
                 // Setting justificationCB.SelectedIndex fires its handler once it is attached.
                 // JustificationIndex is still copied on the next line, so the property is correct
                 // either way.

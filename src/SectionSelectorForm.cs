@@ -455,7 +455,7 @@ namespace CORE.Grasshopper
 
         private void deleteSectionButton_Click(object sender, EventArgs e)
         {
-            foreach (int i in selectedSectionsListBox.SelectedIndices)
+            foreach (int i in selectedSectionsListBox.SelectedIndices.Cast<int>().Reverse().ToList())
             {
                 selectedSectionsListBox.Items.RemoveAt(i);
             }

@@ -25,6 +25,47 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
+        public void M2_ResetGivesTheSameAsOpeningWithThoseIndexes()
+        {
+            var menu = new CustomMenu(0, 147, 4, 0);
+            menu.Reset(3, 2, 7, 1);
+            var opened = new CustomMenu(3, 2, 7, 1);
+            Assert.Equal(opened.SNameString, menu.SNameString);
+            Assert.Equal(new[] { "Metric", "HPShape", opened.SNameString, "Bottom Center" },
+                menu.Controls.Cast<ComboBox>().Select(box => box.SelectedItem));
+
+            // The boxes the host shows after Reset are the ones that answer.
+            Box(menu, "shapeCB").SelectedIndex = 0;
+            Assert.Equal(SteelCatalog.myHPShapesMetric.Values.First().NAME, menu.SNameString);
+        }
+
+        [Fact]
+        public void M3_ChangeFamilySelectsItsDefaultAndCentroid()
+        {
+            var menu = new CustomMenu(1, 3, 0, 0);
+            var shapeTypeCB = Box(menu, "shapeTypeCB");
+            shapeTypeCB.SelectedIndex = 0;
+            Assert.Equal("W21X62", menu.SNameString);
+            Assert.Equal(147, menu.SNameIndex);
+            Assert.Equal(4, menu.JustificationIndex);
+
+            Box(menu, "justificationCB").SelectedIndex = 0;
+            shapeTypeCB.SelectedIndex = 7;
+            Assert.Equal(SteelCatalog.myWTShapes.Values.First().NAME, menu.SNameString);
+            Assert.Equal(0, menu.SNameIndex);
+            Assert.Equal(4, menu.JustificationIndex);
+
+            // The family's code, by its position in the list.
+            int[] codes = { 0, 1, 3, 11, 12, 7, 13, 6, 5, 2, 10, 9, 4, 8 };
+            for (int i = 0; i < codes.Length; i++)
+            {
+                shapeTypeCB.SelectedIndex = i;
+                Assert.Equal(i, menu.ShapeTypeIndex);
+                Assert.Equal(codes[i], menu.ShapeType);
+            }
+        }
+
+        [Fact]
         public void M4_ChangeUnitKeepsThePosition()
         {
             var menu = new CustomMenu(0, 147, 4, 0);

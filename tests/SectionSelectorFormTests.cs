@@ -59,6 +59,18 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
+        public void S3_RemoveHighlightedOrAll()
+        {
+            form.SetSelected(new List<string> { "A", "B", "C" });
+            Selected.SelectedIndex = 1;
+            Click("deleteSectionButton");
+            Assert.Equal(new[] { "A", "C" }, Names(Selected));
+
+            Click("deleteAllSectionButton");
+            Assert.Empty(Selected.Items);
+        }
+
+        [Fact]
         public void S4_ReorderKeepsTheEntryHighlighted()
         {
             form.SetSelected(new List<string> { "A", "B", "C", "D" });
