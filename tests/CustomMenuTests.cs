@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
-using CORE.Grasshopper;
 using Xunit;
 
 // Under Mono, Windows Forms wants one thread: the tests run one at a time.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using CORE.Grasshopper;
 using Xunit;
 
 namespace CORE.Grasshopper.Tests
