@@ -55,7 +55,12 @@ namespace CORE.Grasshopper
             ShapeTypeIndex = shapeTypeIndex;
             SNameIndex = sectionNameIndex;
             JustificationIndex = justificationIndex;
-            Controls.Clear(); // The new boxes take the place of the old ones
+            // The old boxes are disposed, which takes them off the form or wherever the host put
+            // them, so the new boxes take their place
+            unitTypeCB.Dispose();
+            shapeTypeCB.Dispose();
+            sNameCB.Dispose();
+            justificationCB.Dispose();
 
             // This uses the same order as the constructor, for the same reason. The stored indexes
             // are assigned first so that each box's initializer can select them.

@@ -27,13 +27,15 @@ namespace CORE.Grasshopper.Tests
         public void M2_ResetGivesTheSameAsOpeningWithThoseIndexes()
         {
             var menu = new CustomMenu(0, 147, 4, 0);
+            var oldBoxes = menu.Controls.Cast<Control>().ToList();
             menu.Reset(3, 2, 7, 1);
             var opened = new CustomMenu(3, 2, 7, 1);
             Assert.Equal(opened.SNameString, menu.SNameString);
             Assert.Equal(new[] { "Metric", "HPShape", opened.SNameString, "Bottom Center" },
                 menu.Controls.Cast<ComboBox>().Select(box => box.SelectedItem));
 
-            // The boxes the host shows after Reset are the ones that answer.
+            // The old boxes are gone, wherever the host put them, and the new ones answer.
+            Assert.All(oldBoxes, box => Assert.True(box.IsDisposed));
             Box(menu, "shapeCB").SelectedIndex = 0;
             Assert.Equal(SteelCatalog.myHPShapesMetric.Values.First().NAME, menu.SNameString);
         }
