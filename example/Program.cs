@@ -21,7 +21,9 @@ namespace CORE.Grasshopper.Example
             }
 
             // The boxes have no layout of their own: the host places them, here one under another.
-            var menu = new CustomMenu(0, 147, 4, 0);
+            // A host builds the menu with its defaults, then restores the saved choices.
+            var menu = new CustomMenu(0, 0, 4, 0);
+            menu.Reset(0, 147, 4, 0);
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown };
             panel.Controls.AddRange(menu.Controls.Cast<Control>().ToArray());
             var window = new Form { Text = "CustomMenu", ClientSize = new System.Drawing.Size(130, 130) };
