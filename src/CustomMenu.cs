@@ -126,8 +126,7 @@ namespace CORE.Grasshopper
             // This runs after unitTypeCB and shapeTypeCB exist, because DetermineShapeType reads
             // both of their selections. The false argument matters too: justificationCB is not
             // created yet, and the reset path would write to it.
-            int shapeType = DetermineShapeType(shapeTypeCB.SelectedItem.ToString(), false);
-            ShapeType = shapeType;
+            ShapeType = DetermineShapeType(shapeTypeCB.SelectedItem.ToString(), false);
             Controls.Add(sNameCB);
 
             // Event handler for when user selects a new steel section name
