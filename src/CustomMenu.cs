@@ -458,10 +458,10 @@ namespace CORE.Grasshopper
         private void InitializeLLShape(bool resetIndex)
         {
             sNameCB.Items.Clear();
-            IEnumerable<LLShape> stShapes;
-            if (unitTypeCB.SelectedIndex == 0) { stShapes = SteelCatalog.myLLShapes.Values; }
-            else { stShapes = SteelCatalog.myLLShapesMetric.Values; }
-            foreach (LLShape st in stShapes) { sNameCB.Items.Add(st.NAME); }
+            IEnumerable<LLShape> llShapes;
+            if (unitTypeCB.SelectedIndex == 0) { llShapes = SteelCatalog.myLLShapes.Values; }
+            else { llShapes = SteelCatalog.myLLShapesMetric.Values; }
+            foreach (LLShape ll in llShapes) { sNameCB.Items.Add(ll.NAME); }
             if (resetIndex)
             {
                 // Position 0 is the first entry in the catalog's enumeration order.
