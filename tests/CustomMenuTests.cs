@@ -14,7 +14,7 @@ namespace CORE.Grasshopper.Tests
         static ComboBox Box(CustomMenu menu, string name) { return (ComboBox)menu.Controls[name]; }
 
         [Fact]
-        public void M1_OpensWithSavedChoices()
+        public void OpensWithSavedChoices()
         {
             var menu = new CustomMenu(0, 147, 4, 0);
             Assert.Equal("W21X62", menu.SNameString);
@@ -24,7 +24,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void M2_ResetGivesTheSameAsOpeningWithThoseIndexes()
+        public void ResetGivesTheSameAsOpeningWithThoseIndexes()
         {
             var menu = new CustomMenu(0, 147, 4, 0);
             var oldBoxes = menu.Controls.Cast<Control>().ToList();
@@ -41,7 +41,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void M3_ChangeFamilySelectsItsDefaultAndCentroid()
+        public void ChangeFamilySelectsItsDefaultAndCentroid()
         {
             var menu = new CustomMenu(1, 3, 0, 0);
             var shapeTypeCB = Box(menu, "shapeTypeCB");
@@ -67,7 +67,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void M4_ChangeUnitKeepsThePosition()
+        public void ChangeUnitKeepsThePosition()
         {
             var menu = new CustomMenu(0, 147, 4, 0);
             var unitTypeCB = Box(menu, "unitTypeCB");
@@ -84,7 +84,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void M5_PickSectionAndJustification()
+        public void PickSectionAndJustification()
         {
             var menu = new CustomMenu(0, 147, 4, 0);
             Box(menu, "shapeCB").SelectedIndex = 148;

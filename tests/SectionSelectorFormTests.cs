@@ -21,7 +21,7 @@ namespace CORE.Grasshopper.Tests
         static string[] Names(ListBox box) { return box.Items.Cast<string>().ToArray(); }
 
         [Fact]
-        public void S1_BrowseListsLargestFirst()
+        public void BrowseListsLargestFirst()
         {
             Assert.Equal(SteelCatalog.myWShapes.Values.Reverse().Select(w => w.NAME), Names(Available));
             Assert.Equal(0, Available.SelectedIndex);
@@ -40,7 +40,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void S2_AddCopiesHighlightedOrAllNames()
+        public void AddCopiesHighlightedOrAllNames()
         {
             Available.ClearSelected();
             Available.SetSelected(2, true);
@@ -58,7 +58,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void S3_RemoveHighlightedOrAll()
+        public void RemoveHighlightedOrAll()
         {
             form.SetSelected(new List<string> { "A", "B", "C" });
             Selected.SelectedIndex = 1;
@@ -70,7 +70,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void S4_ReorderKeepsTheEntryHighlighted()
+        public void ReorderKeepsTheEntryHighlighted()
         {
             form.SetSelected(new List<string> { "A", "B", "C", "D" });
             Selected.SelectedIndex = 2;
@@ -95,7 +95,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void S5_SeedAndConfirm()
+        public void SeedAndConfirm()
         {
             using (var dialog = new SectionSelectorForm())
             {
@@ -108,7 +108,7 @@ namespace CORE.Grasshopper.Tests
         }
 
         [Fact]
-        public void S6_UserNamesAppendAndReset()
+        public void UserNamesAppendAndReset()
         {
             form.UserStringList = new List<string> { "B2" };
             form.ResetUserStringList();
